@@ -14,12 +14,12 @@ namespace RównaniaKwadratowe
 
         private void znajdźRozwiązania(double a, double b, double c)
         {
-            double d = b * b - 4 * a * c; // delta
-            if (d < 0)
+            double delta = b * b - 4 * a * c;
+            if (delta < 0)
                 throw new Exception("Brak rozwiązań");
 
-            X1 = (-b - Math.Sqrt(d)) / (2 * a);
-            X2 = (-b + Math.Sqrt(d)) / (2 * a);
+            X1 = (-b - Math.Sqrt(delta)) / (2 * a);
+            X2 = (-b + Math.Sqrt(delta)) / (2 * a);
         }
     }
 }
